@@ -1,0 +1,11 @@
+using System;
+
+namespace LogMaster
+{
+    class PortableLoggerUnmatchedKey : System.ApplicationException
+    {
+        public PortableLoggerUnmatchedKey()
+        {
+        }
+    }
+}
