@@ -514,7 +514,7 @@ namespace LogMaster
             {
                 if (map.ContainsKey(logData.ChannelSettings[ch].Type))
                 {
-                    MessageBox.Show(this, String.Format(Messages.E0004_1, logData.GetDisplayName(ch)), null,
+                    MessageBox.Show(this, String.Format(Messages.E0004_1, logData.GetDisplayName(ch), ch + 1), null,
                         MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return;
                 }

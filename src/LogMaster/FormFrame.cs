@@ -507,6 +507,32 @@ namespace LogMaster {
 			}
 			graphSetting.FileName = "";
 			DisplaySetting.Default.FormFrame_WindowStateMaximized = WindowState == FormWindowState.Maximized;
+			IFormatter formatter = new BinaryFormatter();
+			using (Stream stream = new FileStream(Application.ExecutablePath + ".ini", FileMode.Create, FileAccess.Write, FileShare.None)) {
+				formatter.Serialize(stream, graphSetting);
+				formatter.Serialize(stream, DisplaySetting.Default);
+			}
+		}
+		/// <summary>
+		/// ファイル終了メニューのクリックイベント
+		/// </summary>
+		/// <param name="sender"></param>
+		/// <param name="e"></param>
+		private void menuitemExit_Click(object sender, EventArgs e) {
+			Close();
+		}
+		/// <summary>
+		/// フォーム枠閉じる時
+		/// </summary>
+		/// <param name="sender"></param>
+		/// <param name="e"></param>
+		private void FormFrame_FormClosing(object sender, FormClosingEventArgs e) {
+			if (!FileSaves) {
+				if (MessageBox.Show(this, Messages.W0009_0, "ログファイルの保存", MessageBoxButtons.OKCancel, MessageBoxIcon.Exclamation) == DialogResult.Cancel) {
+					//変更をキャンセルする。
+					e.Cancel = true;
+				}
+			}
 			DisplaySetting.Default.FormLogDataParameter_Visible = false;
 			DisplaySetting.Default.FormLogDataDump_Visible = false;
 			DisplaySetting.Default.FormLogDataGraph_Visible = false;
@@ -532,33 +558,6 @@ namespace LogMaster {
 				}
 				if (form is FormMeter) {
 					DisplaySetting.Default.FormMeter_Visible = true;
-				}
-			}
-
-			IFormatter formatter = new BinaryFormatter();
-			using (Stream stream = new FileStream(Application.ExecutablePath + ".ini", FileMode.Create, FileAccess.Write, FileShare.None)) {
-				formatter.Serialize(stream, graphSetting);
-				formatter.Serialize(stream, DisplaySetting.Default);
-			}
-		}
-		/// <summary>
-		/// ファイル終了メニューのクリックイベント
-		/// </summary>
-		/// <param name="sender"></param>
-		/// <param name="e"></param>
-		private void menuitemExit_Click(object sender, EventArgs e) {
-			Close();
-		}
-		/// <summary>
-		/// フォーム枠閉じる時
-		/// </summary>
-		/// <param name="sender"></param>
-		/// <param name="e"></param>
-		private void FormFrame_FormClosing(object sender, FormClosingEventArgs e) {
-			if (!FileSaves) {
-				if (MessageBox.Show(this, Messages.W0009_0, "ログファイルの保存", MessageBoxButtons.OKCancel, MessageBoxIcon.Exclamation) == DialogResult.Cancel) {
-					//変更をキャンセルする。
-					e.Cancel = true;
 				}
 			}
 		}
@@ -1659,7 +1658,8 @@ namespace LogMaster {
 		/// <param name="sender"></param>
 		/// <param name="e"></param>
 		private void toolitemPlaySpeed_Validating(object sender, CancelEventArgs e) {
-			if (Int32.Parse(this.toolitemPlaySpeed.Text) <= 49) {
+			int speed;
+			if (Int32.TryParse(this.toolitemPlaySpeed.Text, out speed) && speed <= 49) {
 				if (MessageBox.Show(this, Messages.W0010_0, "プレイスピードエラー", MessageBoxButtons.OK, MessageBoxIcon.Exclamation) != DialogResult.Cancel) {
 					this.toolitemPlaySpeed.Text = "50";
 				}

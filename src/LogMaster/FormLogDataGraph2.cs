@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 using System.Drawing.Imaging;
-using BRILAREXControlLibrary;
 
 namespace LogMaster
 {
@@ -439,7 +438,7 @@ namespace LogMaster
                 toolLblCursol1_2DiffTime.Text = ((this.GraphCursors.Graph2Cursor2.Position - this.GraphCursors.Graph2Cursor1.Position) * this.LogData.RecordInterval).ToString("n0");
 
                 //現在日時 ﾌｫｰﾏｯﾄ
-                if (!NanaMath.IsBetween(this.GraphCursors.Graph2CursorCurrent.Position, 0, LogData.RecordedCount - 1))
+                if (!SelvirelMath.IsBetween(this.GraphCursors.Graph2CursorCurrent.Position, 0, LogData.RecordedCount - 1))
                 {
                     lblCursor0Time.Text = "XXXXX";
                     lblCursor0Ch0.Text = "XXXXX";
@@ -465,7 +464,7 @@ namespace LogMaster
 
                 }
 
-                if (!NanaMath.IsBetween(this.GraphCursors.Graph2Cursor1.Position, 0, LogData.RecordedCount - 1))
+                if (!SelvirelMath.IsBetween(this.GraphCursors.Graph2Cursor1.Position, 0, LogData.RecordedCount - 1))
                 {
                     lblCursor1Time.Text = "XXXXX";
                     lblCursor1Ch0.Text = "XXXXX";
@@ -490,7 +489,7 @@ namespace LogMaster
                     lblCursor1Ch7.Text = LogData.GetDisplayValueString(this.GraphCursors.Graph2Cursor1.Position, 7);
 
                 }
-                if (!NanaMath.IsBetween(this.GraphCursors.Graph2Cursor2.Position, 0, LogData.RecordedCount - 1))
+                if (!SelvirelMath.IsBetween(this.GraphCursors.Graph2Cursor2.Position, 0, LogData.RecordedCount - 1))
                 {
                     lblCursor2Time.Text = "XXXXX";
                     lblCursor2Ch0.Text = "XXXXX";
@@ -516,7 +515,7 @@ namespace LogMaster
 
                 }
                 //注）2つのｶｰｿﾙの時間間の最大値・最小値
-                if (!NanaMath.IsBetween(this.GraphCursors.Graph2Cursor1.Position, 0, LogData.RecordedCount - 1) || !NanaMath.IsBetween(this.GraphCursors.Graph2Cursor2.Position, 0, LogData.RecordedCount - 1))
+                if (!SelvirelMath.IsBetween(this.GraphCursors.Graph2Cursor1.Position, 0, LogData.RecordedCount - 1) || !SelvirelMath.IsBetween(this.GraphCursors.Graph2Cursor2.Position, 0, LogData.RecordedCount - 1))
                 {
                     lblMaximumCh0.Text = "XXXXX";
                     lblMaximumCh1.Text = "XXXXX";
@@ -575,7 +574,7 @@ namespace LogMaster
 
 
                 }
-                if (!NanaMath.IsBetween(this.GraphCursors.Graph2CursorCurrent.Position, 0, LogData.RecordedCount - 1) || !NanaMath.IsBetween(this.GraphCursors.Graph2Cursor1.Position, 0, LogData.RecordedCount - 1))
+                if (!SelvirelMath.IsBetween(this.GraphCursors.Graph2CursorCurrent.Position, 0, LogData.RecordedCount - 1) || !SelvirelMath.IsBetween(this.GraphCursors.Graph2Cursor1.Position, 0, LogData.RecordedCount - 1))
                 {
                     toolLblData0_1.Text = "XXXXX";
                 }
@@ -603,13 +602,13 @@ namespace LogMaster
                     double logIntervalCompari = (double)LogData.RecordInterval / (double)LogData2.RecordInterval;
                     int compariCursorPosition = (int)(GraphCursors.GraphCursor1.Position + ((GraphCursors.Graph2CursorCurrent.Position - GraphCursors.Graph2Cursor1.Position) * logIntervalCompari));
 
-                    if (!NanaMath.IsBetween(compariCursorPosition, 0, LogData2.RecordedCount - 1))
+                    if (!SelvirelMath.IsBetween(compariCursorPosition, 0, LogData2.RecordedCount - 1))
                     {
                         lblCursor0Compari.Text = "XXXXX";
                     }
                     else
                     {
-                        if (!NanaMath.IsBetween(this.GraphCursors.Graph2CursorCurrent.Position, 0, LogData.RecordedCount - 1))
+                        if (!SelvirelMath.IsBetween(this.GraphCursors.Graph2CursorCurrent.Position, 0, LogData.RecordedCount - 1))
                         {
                             lblCursor0Compari.Text = "XXXXX";
                         }
@@ -624,13 +623,13 @@ namespace LogMaster
                         }
                     }
 
-                    if (!NanaMath.IsBetween(GraphCursors.GraphCursor1.Position, 0, LogData2.RecordedCount - 1))
+                    if (!SelvirelMath.IsBetween(GraphCursors.GraphCursor1.Position, 0, LogData2.RecordedCount - 1))
                     {
                         lblCursor1Compari.Text = "XXXXX";
                     }
                     else
                     {
-                        if (!NanaMath.IsBetween(this.GraphCursors.Graph2Cursor1.Position, 0, LogData.RecordedCount - 1))
+                        if (!SelvirelMath.IsBetween(this.GraphCursors.Graph2Cursor1.Position, 0, LogData.RecordedCount - 1))
                         {
                             lblCursor1Compari.Text = "XXXXX";
                         }
@@ -647,13 +646,13 @@ namespace LogMaster
 
                     int compariCursorPosition2 = (int)(GraphCursors.GraphCursor1.Position + ((GraphCursors.Graph2Cursor2.Position - GraphCursors.Graph2Cursor1.Position) * logIntervalCompari));
 
-                    if (!NanaMath.IsBetween(compariCursorPosition2, 0, LogData2.RecordedCount - 1))
+                    if (!SelvirelMath.IsBetween(compariCursorPosition2, 0, LogData2.RecordedCount - 1))
                     {
                         lblCursor2Compari.Text = "XXXXX";
                     }
                     else
                     {
-                        if (!NanaMath.IsBetween(this.GraphCursors.Graph2Cursor2.Position, 0, LogData.RecordedCount - 1))
+                        if (!SelvirelMath.IsBetween(this.GraphCursors.Graph2Cursor2.Position, 0, LogData.RecordedCount - 1))
                         {
                             lblCursor2Compari.Text = "XXXXX";
                         }

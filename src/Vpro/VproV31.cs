@@ -15,11 +15,11 @@ namespace LogMaster
         {
             LoggerUnit.Parameter parameter = new LoggerUnit.Parameter();
             byte[] addrBuf = Read(0x86F02u, 16);
-            parameter.Version = NanaMath.Make16(addrBuf[0], addrBuf[1]);
+            parameter.Version = SelvirelMath.Make16(addrBuf[0], addrBuf[1]);
 
             addrBuf = Read(0x85EB0u, 16);
-            parameter.RecordInterval = NanaMath.Make16(addrBuf[0], addrBuf[1]);
-            parameter.RecordedCount = NanaMath.Make16(addrBuf[2], addrBuf[3]);
+            parameter.RecordInterval = SelvirelMath.Make16(addrBuf[0], addrBuf[1]);
+            parameter.RecordedCount = SelvirelMath.Make16(addrBuf[2], addrBuf[3]);
             parameter.ChannelNumber = 8;
             parameter.ChannelType = new int[parameter.ChannelNumber];
             parameter.ChannelType[0] = 0;
@@ -41,7 +41,7 @@ namespace LogMaster
 
             for (int i = 0; i < recordBuf.Length; i++)
             {
-                recordBuf[i] = NanaMath.Make16(addrBuf[i * 2], addrBuf[i * 2 + 1]);
+                recordBuf[i] = SelvirelMath.Make16(addrBuf[i * 2], addrBuf[i * 2 + 1]);
             }
 
             return recordBuf;

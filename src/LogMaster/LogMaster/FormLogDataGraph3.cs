@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.ComponentModel;
-using Nana;
 
 namespace LogMaster
 {
@@ -159,12 +158,12 @@ namespace LogMaster
         private void FormLogDataGraph_Load(object sender, EventArgs e)
         {
             //前回の終了時のサイズに戻す
-            Location = Properties.DisplaySetting.Default.FormLogDataGraph3_Location;
-            Size = Properties.DisplaySetting.Default.FormLogDataGraph3_Size;
-            pnlLeft.Width = Properties.DisplaySetting.Default.FormLogDataGraph3_pnlLeft_Width;
-            toolitemMinMax.Checked = Properties.DisplaySetting.Default.FormLogDataGraph3_MinMax_Checkd;
-            toolitemCursorY.Checked = Properties.DisplaySetting.Default.FormLogDataGraph3_CursorY_Checkd;
-            toolitemSynchro.Checked = Properties.DisplaySetting.Default.FormLogDataGraph3_Syncro_Checkd;
+            Location = DisplaySetting.Default.FormLogDataGraph3_Location;
+            Size = DisplaySetting.Default.FormLogDataGraph3_Size;
+            pnlLeft.Width = DisplaySetting.Default.FormLogDataGraph3_pnlLeft_Width;
+            toolitemMinMax.Checked = DisplaySetting.Default.FormLogDataGraph3_MinMax_Checkd;
+            toolitemCursorY.Checked = DisplaySetting.Default.FormLogDataGraph3_CursorY_Checkd;
+            toolitemSynchro.Checked = DisplaySetting.Default.FormLogDataGraph3_Syncro_Checkd;
 
             //MouseWheelをハンドルするため
             this.MouseWheel += new MouseEventHandler(FormLogDataGraph_MouseWheel);
@@ -192,13 +191,13 @@ namespace LogMaster
         {
             if (WindowState == FormWindowState.Normal)
             {
-                Properties.DisplaySetting.Default.FormLogDataGraph3_Location = Location;
-                Properties.DisplaySetting.Default.FormLogDataGraph3_Size = Size;
+                DisplaySetting.Default.FormLogDataGraph3_Location = Location;
+                DisplaySetting.Default.FormLogDataGraph3_Size = Size;
             }
-            Properties.DisplaySetting.Default.FormLogDataGraph3_pnlLeft_Width = pnlLeft.Width;
-            Properties.DisplaySetting.Default.FormLogDataGraph3_MinMax_Checkd = toolitemMinMax.Checked;
-            Properties.DisplaySetting.Default.FormLogDataGraph3_CursorY_Checkd = toolitemCursorY.Checked;
-            Properties.DisplaySetting.Default.FormLogDataGraph3_Syncro_Checkd = toolitemSynchro.Checked;
+            DisplaySetting.Default.FormLogDataGraph3_pnlLeft_Width = pnlLeft.Width;
+            DisplaySetting.Default.FormLogDataGraph3_MinMax_Checkd = toolitemMinMax.Checked;
+            DisplaySetting.Default.FormLogDataGraph3_CursorY_Checkd = toolitemCursorY.Checked;
+            DisplaySetting.Default.FormLogDataGraph3_Syncro_Checkd = toolitemSynchro.Checked;
 
             //PropertyChangedを処理しないようにする（メモリリーク防止＆スピードアップ）
             GraphSetting.PropertyChanged -= graphSetting_PropertyChangedHandler;
@@ -290,16 +289,16 @@ namespace LogMaster
                 GraphCursors.Graph3Cursor1.Position = recordPosition + (GraphCursor1Record / LogData.RecordInterval);
                 GraphCursors.Graph3Cursor2.Position = recordPosition + (GraphCursor2Record / LogData.RecordInterval);
 
-                if (Properties.DisplaySetting.Default.FormLogDataGraph_Changed)
+                if (DisplaySetting.Default.FormLogDataGraph_Changed)
                 {
                     //メイングラフフォームの表示位置、サイズ、左サイドグラフ表示幅、表示期間をコピー
                     Point location = Location;
-                    location.X = Properties.DisplaySetting.Default.FormLogDataGraph_Location.X;
+                    location.X = DisplaySetting.Default.FormLogDataGraph_Location.X;
                     Location = location;
-                    Size = Properties.DisplaySetting.Default.FormLogDataGraph_Size;
-                    pnlLeft.Width = Properties.DisplaySetting.Default.FormLogDataGraph_pnlLeft_Width;
+                    Size = DisplaySetting.Default.FormLogDataGraph_Size;
+                    pnlLeft.Width = DisplaySetting.Default.FormLogDataGraph_pnlLeft_Width;
 
-                    double rate = double.Parse(toolitemViewTime.Text) / 1000.0 / (Properties.DisplaySetting.Default.FormLogDataGraph_View_Time / 1000);
+                    double rate = double.Parse(toolitemViewTime.Text) / 1000.0 / (DisplaySetting.Default.FormLogDataGraph_View_Time / 1000);
                     Zooming(rate, GraphCursors.Graph3Cursor1.Position);
                 }
             }
@@ -387,7 +386,7 @@ namespace LogMaster
                 toolLblCursol1_2DiffTime.Text = ((GraphCursors.Graph3Cursor2.Position - GraphCursors.Graph3Cursor1.Position) * LogData.RecordInterval).ToString("n0");
 
                 //Graph3currentを表示
-                if (!NanaMath.IsBetween(GraphCursors.Graph3CursorCurrent.Position, 0, LogData.RecordedCount - 1))
+                if (!SelvirelMath.IsBetween(GraphCursors.Graph3CursorCurrent.Position, 0, LogData.RecordedCount - 1))
                 {
                     lblCursor0Time.Text = "XXXXX";
                     lblCursor0Ch0.Text = "XXXXX";
@@ -437,7 +436,7 @@ namespace LogMaster
                 }
 
                 //Graph3Cursor1を表示
-                if (!NanaMath.IsBetween(GraphCursors.Graph3Cursor1.Position, 0, LogData.RecordedCount - 1))
+                if (!SelvirelMath.IsBetween(GraphCursors.Graph3Cursor1.Position, 0, LogData.RecordedCount - 1))
                 {
                     lblCursor1Time.Text = "XXXXX";
                     lblCursor1Ch0.Text = "XXXXX";
@@ -486,7 +485,7 @@ namespace LogMaster
                         7);
                 }
                 //Graph3Cursor2を表示
-                if (!NanaMath.IsBetween(GraphCursors.Graph3Cursor2.Position, 0, LogData.RecordedCount - 1))
+                if (!SelvirelMath.IsBetween(GraphCursors.Graph3Cursor2.Position, 0, LogData.RecordedCount - 1))
                 {
                     lblCursor2Time.Text = "XXXXX";
                     lblCursor2Ch0.Text = "XXXXX";
@@ -537,8 +536,8 @@ namespace LogMaster
                 }
 
                 //最大値と最小値を表示
-                if (!NanaMath.IsBetween(GraphCursors.Graph3Cursor1.Position, 0, LogData.RecordedCount - 1) ||
-                    !NanaMath.IsBetween(GraphCursors.Graph3Cursor2.Position, 0, LogData.RecordedCount - 1))
+                if (!SelvirelMath.IsBetween(GraphCursors.Graph3Cursor1.Position, 0, LogData.RecordedCount - 1) ||
+                    !SelvirelMath.IsBetween(GraphCursors.Graph3Cursor2.Position, 0, LogData.RecordedCount - 1))
                 {
                     lblMaximumCh0.Text = "XXXXX";
                     lblMaximumCh1.Text = "XXXXX";
@@ -613,8 +612,8 @@ namespace LogMaster
                 }
 
                 //カーソル0・1差分を表示
-                if (!NanaMath.IsBetween(GraphCursors.Graph3CursorCurrent.Position, 0, LogData.RecordedCount - 1) ||
-                    !NanaMath.IsBetween(GraphCursors.Graph3Cursor1.Position, 0, LogData.RecordedCount - 1))
+                if (!SelvirelMath.IsBetween(GraphCursors.Graph3CursorCurrent.Position, 0, LogData.RecordedCount - 1) ||
+                    !SelvirelMath.IsBetween(GraphCursors.Graph3Cursor1.Position, 0, LogData.RecordedCount - 1))
                 {
                     toolLblData0_1.Text = "XXXXX";
                 }
@@ -645,13 +644,13 @@ namespace LogMaster
                     double LogHzRate = (double)LogData.RecordInterval / (double)LogData2.RecordInterval;   //ログ周期の比率（本ログ／比較ログ）
                     int GraphCursorValue = (int)(GraphCursors.GraphCursor1.Position + (GraphCursors.Graph3CursorCurrent.Position - GraphCursors.Graph3Cursor1.Position) * LogHzRate);
                     //ｶｰｿﾙ0
-                    if (!NanaMath.IsBetween(GraphCursorValue, 0, LogData2.RecordedCount - 1))
+                    if (!SelvirelMath.IsBetween(GraphCursorValue, 0, LogData2.RecordedCount - 1))
                     {
                         lblCursor0Compari.Text = "XXXXX";
                     }
                     else
                     {
-                        if (!NanaMath.IsBetween(GraphCursors.Graph3CursorCurrent.Position, 0, LogData.RecordedCount - 1))
+                        if (!SelvirelMath.IsBetween(GraphCursors.Graph3CursorCurrent.Position, 0, LogData.RecordedCount - 1))
                         {
                             lblCursor0Compari.Text = "XXXXX";
                         }
@@ -665,13 +664,13 @@ namespace LogMaster
                     }
 
                     //ｶｰｿﾙ1
-                    if (!NanaMath.IsBetween(GraphCursors.GraphCursor1.Position, 0, LogData2.RecordedCount - 1))
+                    if (!SelvirelMath.IsBetween(GraphCursors.GraphCursor1.Position, 0, LogData2.RecordedCount - 1))
                     {
                         lblCursor1Compari.Text = "XXXXX";
                     }
                     else
                     {
-                        if (!NanaMath.IsBetween(GraphCursors.Graph3Cursor1.Position, 0, LogData.RecordedCount - 1))
+                        if (!SelvirelMath.IsBetween(GraphCursors.Graph3Cursor1.Position, 0, LogData.RecordedCount - 1))
                         {
                             lblCursor1Compari.Text = "XXXXX";
                         }
@@ -685,13 +684,13 @@ namespace LogMaster
                     }
                     //ｶｰｿﾙ2
                     int GraphCursorValue2 = (int)(GraphCursors.GraphCursor1.Position + (GraphCursors.Graph3Cursor2.Position - GraphCursors.Graph3Cursor1.Position) * LogHzRate);
-                    if (!NanaMath.IsBetween(GraphCursorValue2, 0, LogData2.RecordedCount - 1))
+                    if (!SelvirelMath.IsBetween(GraphCursorValue2, 0, LogData2.RecordedCount - 1))
                     {
                         lblCursor2Compari.Text = "XXXXX";
                     }
                     else
                     {
-                        if (!NanaMath.IsBetween(GraphCursors.Graph3Cursor2.Position, 0, LogData.RecordedCount - 1))
+                        if (!SelvirelMath.IsBetween(GraphCursors.Graph3Cursor2.Position, 0, LogData.RecordedCount - 1))
                         {
                             lblCursor2Compari.Text = "XXXXX";
                         }

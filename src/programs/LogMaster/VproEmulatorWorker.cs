@@ -42,7 +42,7 @@ namespace LogMaster
                     byte remoteAddress = readBuffer[0];
                     byte remoteAddress2 = readBuffer[1];
                     int sequence = readBuffer[2];
-                    int command = SelvirelMath.Make32(readBuffer[3], readBuffer[4], readBuffer[5], readBuffer[6]);
+                    int command = (int)SelvirelMath.Make32(readBuffer[3], readBuffer[4], readBuffer[5], readBuffer[6]);
                     switch (command)
                     {
                         case 0x804000:

@@ -1,0 +1,11 @@
+using System;
+
+namespace LogMaster
+{
+    class PortableLoggerNotFoundException : System.ApplicationException
+    {
+        public PortableLoggerNotFoundException()
+        {
+        }
+    }
+}
