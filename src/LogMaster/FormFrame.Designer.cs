@@ -321,7 +321,6 @@ namespace LogMaster {
 			// 
 			// menuitemVproEmulator
 			// 
-			this.menuitemVproEmulator.Enabled = false;
 			this.menuitemVproEmulator.Name = "menuitemVproEmulator";
 			this.menuitemVproEmulator.Size = new System.Drawing.Size(194, 30);
 			this.menuitemVproEmulator.Text = "Vproエミュレータ";
@@ -329,7 +328,6 @@ namespace LogMaster {
 			// 
 			// menuitemOption
 			// 
-			this.menuitemOption.Enabled = false;
 			this.menuitemOption.Name = "menuitemOption";
 			this.menuitemOption.Size = new System.Drawing.Size(194, 30);
 			this.menuitemOption.Text = "オプション(&O)...";
@@ -339,7 +337,6 @@ namespace LogMaster {
 			// 
 			this.menuitemDigitalFilter.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.menuitemDigitalFilterGravityXYZ});
-			this.menuitemDigitalFilter.Enabled = false;
 			this.menuitemDigitalFilter.Name = "menuitemDigitalFilter";
 			this.menuitemDigitalFilter.Size = new System.Drawing.Size(194, 30);
 			this.menuitemDigitalFilter.Text = "デジタルフィルター";
@@ -563,7 +560,6 @@ namespace LogMaster {
 			// toolitemViewMeterG
 			// 
 			this.toolitemViewMeterG.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-			this.toolitemViewMeterG.Enabled = false;
 			this.toolitemViewMeterG.Image = global::LogMaster.Properties.Resources.icoMeterG;
 			this.toolitemViewMeterG.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
 			this.toolitemViewMeterG.ImageTransparentColor = System.Drawing.Color.Magenta;
