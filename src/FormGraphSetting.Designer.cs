@@ -706,7 +706,6 @@ namespace LogMaster
             // 
             // btnInitialG_Set
             // 
-            this.btnInitialG_Set.Enabled = false;
             this.btnInitialG_Set.Location = new System.Drawing.Point(227, 336);
             this.btnInitialG_Set.Name = "btnInitialG_Set";
             this.btnInitialG_Set.Size = new System.Drawing.Size(74, 23);

@@ -40,6 +40,17 @@ namespace LogMaster.Tests
             else ((Button)control).PerformClick();
         }
 
+        /// <summary>Lets the program run its message loop (timers, painting) for the given time.</summary>
+        public static void Pump(int milliseconds)
+        {
+            DateTime end = DateTime.Now.AddMilliseconds(milliseconds);
+            while (DateTime.Now < end)
+            {
+                Application.DoEvents();
+                Thread.Sleep(10);
+            }
+        }
+
         /// <summary>A new main window as Program starts it, with the default layout.</summary>
         public static FormFrame NewFrame()
         {
