@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
+using System.IO.Ports;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.Serialization.Formatters.Binary;
@@ -180,8 +181,9 @@ namespace LogMaster.Tests
 
         public Device(string options = "")
         {
+            Peer.Drain();
             Settings.Default.PortName = "/dev/ttyUSB90";
-            string exe = Path.Combine(Path.GetDirectoryName(typeof(Device).Assembly.Location), "PortableLoggerDevice.exe");
+            string exe = Path.Combine(Path.GetDirectoryName(new Uri(typeof(Device).Assembly.CodeBase).LocalPath), "PortableLoggerDevice.exe");
             ProcessStartInfo info = new ProcessStartInfo("mono", "\"" + exe + "\" " + options);
             info.UseShellExecute = false;
             info.RedirectStandardOutput = true;
@@ -193,6 +195,56 @@ namespace LogMaster.Tests
         {
             this.process.Kill();
             this.process.WaitForExit();
+        }
+    }
+}
+
+namespace LogMaster.Tests
+{
+    /// <summary>A test's own peer on one end of the serial pair: serve runs on a thread and answers what LogMaster sends.</summary>
+    sealed class Peer : IDisposable
+    {
+        readonly SerialPort port;
+        readonly Thread thread;
+
+        public Peer(string portName, Action<SerialPort> serve)
+        {
+            Drain();
+            this.port = new SerialPort(portName, 57600);
+            this.port.Open();
+            this.thread = new Thread(() =>
+            {
+                try { serve(this.port); }
+                catch (Exception) { }
+            });
+            this.thread.IsBackground = true;
+            this.thread.Start();
+        }
+
+        public static byte[] Read(SerialPort port, int count)
+        {
+            byte[] buffer = new byte[count];
+            for (int offset = 0; offset < count; ) offset += port.Read(buffer, offset, count - offset);
+            return buffer;
+        }
+
+        /// <summary>Drops what earlier tests left unread on either end of the pair.</summary>
+        public static void Drain()
+        {
+            foreach (string name in new[] { "/dev/ttyUSB90", "/dev/ttyUSB91" })
+            {
+                using (SerialPort end = new SerialPort(name))
+                {
+                    end.Open();
+                    end.DiscardInBuffer();
+                }
+            }
+        }
+
+        public void Dispose()
+        {
+            this.port.Close();
+            this.thread.Join(2000);
         }
     }
 }
