@@ -81,16 +81,23 @@ namespace LogMaster.Tests
                     Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible && (!answered.Contains(f) || DateTime.Now > deadline));
                     if (dialog == null) return;
                     answered.Add(dialog);
-                    if (dialog.GetType().Name == "MessageBoxForm") messages.Add(Get<string>(dialog, "msgbox_text"));
+                    if (dialog.GetType().Name == "MessageBoxForm")
+                    {
+                        messages.Add(Get<string>(dialog, "msgbox_text"));
+                        while (queue.Count > 0 && queue.Peek() == Wait) queue.Dequeue();
+                    }
                     Action<Form> answer = queue.Count > 0 && DateTime.Now <= deadline ? queue.Dequeue() : Press(DialogResult.Cancel);
                     dialog.BeginInvoke(answer, dialog);
                 };
                 timer.Start();
                 action();
             }
-            Assert.Empty(queue);
+            Assert.Empty(queue.Where(answer => answer != Wait));
             return messages;
         }
+
+        /// <summary>Leaves a dialog that closes itself (a transfer) to run to its end; passed over if it ended before it was seen.</summary>
+        public static readonly Action<Form> Wait = dialog => { };
 
         public static Action<Form> Press(DialogResult result)
         {

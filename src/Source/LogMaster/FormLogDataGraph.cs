@@ -37,7 +37,7 @@ namespace LogMaster {
 					this.GraphCursors.RecordInterval.Interval = this.LogData.RecordInterval;
 
 					// ｽｸﾛｰﾙﾊﾞｰの値設定
-					recordPositionMaximum = logData != null ? logData.RecordedCount - 1 : 0; // ｽｸﾛｰﾙﾊﾞｰの設定
+					recordPositionMaximum = logData != null ? Math.Max(logData.RecordedCount - 1, 0) : 0; // ｽｸﾛｰﾙﾊﾞｰの設定
 					recordPositionMinimum = 0;
 
 					scrlGraph.Maximum = recordPositionMaximum;
