@@ -80,23 +80,26 @@ namespace LogMaster.Tests
         [Fact]
         public void GraphSettingSerializesWhileAFormListens()
         {
-            GraphSetting graphSetting = new GraphSetting();
-            graphSetting.LineSettings = new GraphSetting.LineSetting[8];
-            graphSetting.LineSettings[3].Maximum = 60;
-            using (FormGraphSetting form = new FormGraphSetting())
+            Ui.Run(() =>
             {
-                graphSetting.PropertyChanged += (s, e) => form.Text = "changed";
-                using (MemoryStream stream = new MemoryStream())
+                GraphSetting graphSetting = new GraphSetting();
+                graphSetting.LineSettings = new GraphSetting.LineSetting[8];
+                graphSetting.LineSettings[3].Maximum = 60;
+                using (FormGraphSetting form = new FormGraphSetting())
                 {
-                    new BinaryFormatter().Serialize(stream, graphSetting);
-                    stream.Position = 0;
-                    GraphSetting copy = (GraphSetting)new BinaryFormatter().Deserialize(stream);
-                    Assert.Equal(60, copy.LineSettings[3].Maximum);
-                    copy.NotifyPropertyChanged(null);
+                    graphSetting.PropertyChanged += (s, e) => form.Text = "changed";
+                    using (MemoryStream stream = new MemoryStream())
+                    {
+                        new BinaryFormatter().Serialize(stream, graphSetting);
+                        stream.Position = 0;
+                        GraphSetting copy = (GraphSetting)new BinaryFormatter().Deserialize(stream);
+                        Assert.Equal(60, copy.LineSettings[3].Maximum);
+                        copy.NotifyPropertyChanged(null);
+                    }
+                    graphSetting.NotifyPropertyChanged(null);
+                    Assert.Equal("changed", form.Text);
                 }
-                graphSetting.NotifyPropertyChanged(null);
-                Assert.Equal("changed", form.Text);
-            }
+            });
         }
     }
 }

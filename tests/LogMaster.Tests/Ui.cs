@@ -5,6 +5,7 @@ using System.IO;
 using System.IO.Ports;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.ExceptionServices;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.Threading;
 using System.Windows.Forms;
@@ -20,6 +21,41 @@ namespace LogMaster.Tests
     static class Ui
     {
         const BindingFlags Members = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly;
+
+        static Thread thread;
+        static readonly System.Collections.Concurrent.BlockingCollection<Action> work = new System.Collections.Concurrent.BlockingCollection<Action>();
+
+        /// <summary>
+        /// Runs a test's body on the one thread that all forms of all tests share, as in the program: Mono posts
+        /// every form's background work (BackgroundWorker events) to the thread that made the first form.
+        /// </summary>
+        public static void Run(Action body)
+        {
+            if (thread == null)
+            {
+                // No sound device here: the program's beeps (SystemSounds.Beep) go to ALSA's null device, not to a
+                // thread-pool thread that keeps retrying the missing card and starves the BackgroundWorkers.
+                string alsa = Path.Combine(Path.GetTempPath(), "LogMasterTest-alsa-null.conf");
+                System.IO.File.WriteAllText(alsa, "pcm.!default { type null }\n");
+                Environment.SetEnvironmentVariable("ALSA_CONFIG_PATH", alsa);
+                thread = new Thread(() => { foreach (Action action in work.GetConsumingEnumerable()) action(); });
+                thread.IsBackground = true;
+                thread.SetApartmentState(ApartmentState.STA);
+                thread.Start();
+            }
+            ExceptionDispatchInfo error = null;
+            using (ManualResetEventSlim done = new ManualResetEventSlim())
+            {
+                work.Add(() =>
+                {
+                    try { body(); }
+                    catch (Exception e) { error = ExceptionDispatchInfo.Capture(e); }
+                    done.Set();
+                });
+                done.Wait();
+            }
+            if (error != null) error.Throw();
+        }
 
         /// <summary>A field or property of a form, such as a menu item, a label or the log it shows.</summary>
         public static T Get<T>(object owner, string name)

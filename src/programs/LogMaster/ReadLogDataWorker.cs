@@ -25,7 +25,7 @@ namespace LogMaster
             for (int i = 0; i < logData.RecordedCount; i++)
             {
                 this.PortableLogger.GetChannels(logData, i);
-                ReportChangeProgress(5 + (95.0 * i / logData.RecordedCount));
+                if (i % 100 == 0) { ReportChangeProgress(5 + (95.0 * i / logData.RecordedCount)); }
                 if (CancellationPending) { return false; }
             }
 
