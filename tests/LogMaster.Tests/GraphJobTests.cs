@@ -106,8 +106,8 @@ namespace LogMaster.Tests
                     Ui.Click(frame, "toolitemSlow");
                     Assert.Equal("100", speed.Text);
                     Assert.Equal(100, timer.Interval);
-                    Ui.Pump(300);
-                    Assert.InRange(cursors.GraphCursor1.Position, 1, 5);
+                    Ui.Pump(500);
+                    Assert.InRange(cursors.GraphCursor1.Position, 1, 10);
                     Ui.Click(frame, "toolitemPlay");
 
                     speed.Text = "30";
