@@ -1627,10 +1627,10 @@ namespace LogMaster {
 		/// <param name="e"></param>
 		private void toolitemReplay_Click(object sender, EventArgs e) {
 			foreach (Form form in this.MdiChildren) {
+				if (form is FormLogDataGraph) (form as FormLogDataGraph).scrlGraph.Value = this.GraphScrlPosition;
 				graphCursors.GraphCursorCurrent.Position = this.CursorCurrentPosition;
 				graphCursors.GraphCursor1.Position = this.Cursor1Position;
 				graphCursors.GraphCursor2.Position = this.Cursor2Position;
-				if (form is FormLogDataGraph) (form as FormLogDataGraph).scrlGraph.Value = this.GraphScrlPosition;
 				this.graphCursors.NotifyPropertyChanged(null);
 				if (form is FormMeter) (form as FormMeter).GraphCursorCurrent = true;
 				if (form is FormG) (form as FormG).GraphCursorCurrent = true;

@@ -98,8 +98,16 @@ namespace LogMaster.Tests
                     Ui.Click(frame, "toolitemPlay");
                     Assert.False(timer.Enabled);
 
-                    Ui.Click(frame, "toolitemReplay");
-                    Assert.Equal(0, cursors.GraphCursorCurrent.Position);
+                    // A left click puts the current cursor and cursor 1 together; replay goes back there after scrolling.
+                    int start = cursors.GraphCursor1.Position;
+                    int scroll = graph.scrlGraph.Value;
+                    Cursors(frame, start, start, 60);
+                    Ui.Click(frame, "toolitemPlay");
+                    Ui.Pump(1000);
+                    Assert.True(graph.scrlGraph.Value > scroll + 2);
+                    Ui.Click(frame, "toolitemPlay");
+                    Assert.Empty(Ui.Answer(() => Ui.Click(frame, "toolitemReplay")));
+                    Assert.Equal(new[] { start, start, scroll }, new[] { cursors.GraphCursorCurrent.Position, cursors.GraphCursor1.Position, graph.scrlGraph.Value });
                     Assert.True(timer.Enabled);
                     Ui.Click(frame, "toolitemFF");
                     Assert.Equal("50", speed.Text);
@@ -107,7 +115,7 @@ namespace LogMaster.Tests
                     Assert.Equal("100", speed.Text);
                     Assert.Equal(100, timer.Interval);
                     Ui.Pump(500);
-                    Assert.InRange(cursors.GraphCursor1.Position, 1, 10);
+                    Assert.InRange(cursors.GraphCursor1.Position, start + 1, start + 10);
                     Ui.Click(frame, "toolitemPlay");
 
                     speed.Text = "30";
