@@ -59,6 +59,22 @@ namespace LogMaster
             public double GravityZero;
         }
 
+        /// <summary>
+        /// ログファイルの読み込みで LogData とその中の型だけを許すバインダー
+        /// </summary>
+        internal sealed class FileBinder : System.Runtime.Serialization.SerializationBinder
+        {
+            public override Type BindToType(string assemblyName, string typeName)
+            {
+                Type type = typeof(LogData).Assembly.GetType(typeName);
+                if (type != typeof(LogData) && (type == null || type.DeclaringType != typeof(LogData)))
+                {
+                    throw new System.Runtime.Serialization.SerializationException(typeName);
+                }
+                return type;
+            }
+        }
+
         /// <summary>チャンネルの表示名 (ChannelType の順)</summary>
         private static readonly string[] displayNames = {
             "回転数", "ブースト", "燃料", "点火", "スロットル", "車速", "A/F", "A/F2", "水温", "吸気温", "排気温",

@@ -607,6 +607,7 @@ namespace LogMaster {
 			LogData LogData;
 
 			IFormatter formatter = new BinaryFormatter();
+			formatter.Binder = new LogData.FileBinder();
 			using (Stream fileStream = new FileStream(filename, FileMode.Open, FileAccess.Read, FileShare.Read)) {
 				LogData = formatter.Deserialize(fileStream) as LogData;
 			}
@@ -617,6 +618,7 @@ namespace LogMaster {
 
 			graphSetting.FileName = FileName;
 			graphSetting.NotifyPropertyChanged(null);
+			if (this.MdiChildren.Length == 0) menuitemViewGraph.PerformClick();
 			foreach (Form form in this.MdiChildren) {
 				if (form is FormLogDataGraph) {
 					//フォームグラフ表示中
@@ -647,11 +649,13 @@ namespace LogMaster {
 			LogData logData;
 
 			IFormatter formatter = new BinaryFormatter();
+			formatter.Binder = new LogData.FileBinder();
 			using (Stream fileStream = new FileStream(filename, FileMode.Open, FileAccess.Read, FileShare.Read)) {
 				logData = formatter.Deserialize(fileStream) as LogData;
 			}
 		  this.LogData2 = logData;		//比較　ロードデーター
 
+			if (this.MdiChildren.Length == 0) this.menuitemViewGraph2.PerformClick();
 			foreach (Form form in this.MdiChildren) {
 				if (form is FormLogDataGraph2) {
 					//フォームグラフ表示中
@@ -683,11 +687,13 @@ namespace LogMaster {
 			LogData logData;
 
 			IFormatter formatter = new BinaryFormatter();
+			formatter.Binder = new LogData.FileBinder();
 			using (Stream fileStream = new FileStream(filename, FileMode.Open, FileAccess.Read, FileShare.Read)) {
 				logData = formatter.Deserialize(fileStream) as LogData;
 			}
 			this.LogData3 = logData;		//比較　ロードデーター
 
+			if (this.MdiChildren.Length == 0) this.menuitemViewGraph3.PerformClick();
 			foreach (Form form in this.MdiChildren) {
 				if (form is FormLogDataGraph3) {
 					//フォームグラフ表示中
@@ -798,7 +804,7 @@ namespace LogMaster {
 				}
 			}
 			this.LogData.Channels = chs;
-			this.LogData.RecordedCount = dtf - 1;
+			this.LogData.RecordedCount = dtf;
 
 			IFormatter formatter = new BinaryFormatter();
 			using (Stream fileStream = new FileStream(filename, FileMode.Create, FileAccess.Write, FileShare.None)) {
@@ -1344,6 +1350,8 @@ namespace LogMaster {
 					}
 				}
 			} finally {
+				portableLogger.Close();
+				portableLogger.Dispose();
 				portableLogger = null;
 			}
 		}
@@ -1700,7 +1708,7 @@ namespace LogMaster {
 						double temp = 0;
 						for (int i = -15; i <=15; i++)
 						{
-							temp += DFilter[i+15] * this.LogData.GetDisplayValue(Cnt + i, compt);
+							temp += DFilter[i+15] * (this.LogData.GetDisplayValue(Cnt + i, compt) + this.LogData.ChannelSettings[compt].GravityZero);
 						}
 						//リミットチェック
 						if (temp < -2.5)
@@ -1712,7 +1720,7 @@ namespace LogMaster {
 							temp = 2.5;
 						}
 						//加速度ｘ→データ値に変換
-						ChkLog.Channels[Cnt , compt] = (ushort)((temp + 2.5)*65536/5);
+						ChkLog.Channels[Cnt , compt] = (ushort)Math.Min((temp + 2.5)*65536/5, ushort.MaxValue);
 					}
 				}
 			}

@@ -589,7 +589,7 @@ namespace LogMaster
 
                 }
 
-                if (toolitemCompariLine.Checked)
+                if (toolitemCompariLine.Checked && LogData2 != null)
                 {
                     lblCursorYName.Enabled = true;
                     lblCompariLine.Enabled = true;
@@ -776,7 +776,7 @@ namespace LogMaster
                     using (Pen p = new Pen(line.Color, line.Highlight ? 2 : 1))
                     using (GraphicsPath g2 = new System.Drawing.Drawing2D.GraphicsPath())
                     {
-                        for (int index2 = 0; index2 < LogData2.RecordedCount - 1; index2++)
+                        for (int index2 = 0; index2 < LogData2.RecordedCount; index2++)
                         {
                             // 表示開始レコードからの差
                                 int compariX=((int)((index2 - toujituNailCursolPosition)* recordMagnification * LogData2.RecordInterval / this.LogData.RecordInterval));
@@ -923,7 +923,7 @@ namespace LogMaster
 
             Point location = picGraph.PointToClient(PointToScreen(e.Location));
 
-            Zooming(Math.Pow(2, e.Delta / SystemInformation.MouseWheelScrollDelta), PointToRecordIndex(picGraph, location.X));
+            Zooming(Math.Pow(2, (double)e.Delta / SystemInformation.MouseWheelScrollDelta), PointToRecordIndex(picGraph, location.X));
         }
 
         /// <summary>
@@ -941,7 +941,7 @@ namespace LogMaster
                 return;
             // 表示範囲の記録時間
             double viewRecordTime = double.Parse(toolitemViewTime.Text);
-            int viewRecordCount = (int)viewRecordTime / 100;
+            int viewRecordCount = (int)viewRecordTime / LogData.RecordInterval;
 
             switch (e.Button)
             {

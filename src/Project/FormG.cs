@@ -18,6 +18,9 @@ namespace LogMaster
 		{
 		  if( disposing && components != null )
 			  components.Dispose();
+		  // グラフカーソルの変更通知ハンドラ削除
+		  if( disposing && this.GraphCursors != null )
+			  this.GraphCursors.PropertyChanged -= this.graphCursors_PropertyChangedHandler;
 		  base.Dispose( disposing );
 		}
 

@@ -1,5 +1,7 @@
 using System.IO;
 using System.Linq;
+using System.Runtime.Serialization;
+using System.Runtime.Serialization.Formatters.Binary;
 using System.Text;
 using System.Windows.Forms;
 using Xunit;
@@ -8,12 +10,19 @@ namespace LogMaster.Tests
 {
     public class FileJobTests
     {
-        static FormFrame OpenLog(LogData logData, out string path)
+        static FormFrame OpenLog(LogData logData, out string path, bool closeWindows = false)
         {
             path = Logs.Save(logData);
             FormFrame frame = Ui.NewFrame();
+            if (closeWindows) CloseWindows(frame);
             Ui.Answer(() => Ui.Click(frame, "menuitemFileOpen"), Ui.ChooseFile(path));
             return frame;
+        }
+
+        static void CloseWindows(FormFrame frame)
+        {
+            foreach (Form child in frame.MdiChildren) child.Close();
+            Application.DoEvents();
         }
 
         static void MoveCursors(FormFrame frame, int current, int cursor1, int cursor2)
@@ -32,7 +41,7 @@ namespace LogMaster.Tests
             Ui.Run(() =>
             {
                 string path;
-                using (FormFrame frame = OpenLog(Logs.Make(50), out path))
+                using (FormFrame frame = OpenLog(Logs.Make(50), out path, closeWindows: true))
                 {
                     Assert.Contains(Path.GetFileNameWithoutExtension(path), frame.Text);
                     FormLogDataGraph graph = frame.MdiChildren.OfType<FormLogDataGraph>().Single();
@@ -57,6 +66,13 @@ namespace LogMaster.Tests
                     FormG meterG = frame.MdiChildren.OfType<FormG>().Single();
                     Ui.Get<PictureBox>(meterG, "pic_G").Refresh();
                     Assert.Equal("0.03", Ui.Get<Label>(meterG, "lblX_G").Text);
+
+                    // A file that holds other data than a log is refused before anything in it is built.
+                    LogData open = Ui.Get<LogData>(frame, "LogData");
+                    string other = Logs.TempPath(".lm");
+                    using (Stream stream = File.Create(other)) new BinaryFormatter().Serialize(stream, new GraphSetting());
+                    Assert.Throws<SerializationException>(() => Ui.Answer(() => Ui.Click(frame, "menuitemFileOpen"), Ui.ChooseFile(other)));
+                    Assert.Same(open, Ui.Get<LogData>(frame, "LogData"));
                 }
             });
         }
@@ -92,7 +108,7 @@ namespace LogMaster.Tests
                     string saved = Logs.TempPath(".lm");
                     Ui.Answer(() => Ui.Click(frame, "menuItemShortFileSaveAs"), Ui.Press(DialogResult.OK), Ui.ChooseFile(saved));
                     LogData extract = Logs.Load(saved);
-                    Assert.Equal(4, extract.RecordedCount);
+                    Assert.Equal(5, extract.RecordedCount);
                     Assert.Equal(1030, extract.Channels[0, 0]);
                     Assert.Equal(1061, extract.Channels[3, 1]);
                 }
@@ -149,7 +165,7 @@ namespace LogMaster.Tests
         }
 
         [Fact]
-        public void CompareFilesOpenInTheCompareGraphs()
+        public void CompareFilesOpenInTheCompareGraphsAndTheirCompareLineOutlivesTheOtherLog()
         {
             Ui.Run(() =>
             {
@@ -158,10 +174,25 @@ namespace LogMaster.Tests
                 {
                     LogData second = Logs.Make(12);
                     LogData third = Logs.Make(14);
+                    CloseWindows(frame);
                     Ui.Answer(() => Ui.Click(frame, "menuitemCompari1FileOpen"), Ui.ChooseFile(Logs.Save(second)));
-                    Ui.Answer(() => Ui.Click(frame, "menuitemCompari2FileOpen"), Ui.ChooseFile(Logs.Save(third)));
                     Assert.Equal(12, frame.MdiChildren.OfType<FormLogDataGraph2>().Single().LogData.RecordedCount);
+                    CloseWindows(frame);
+                    Ui.Answer(() => Ui.Click(frame, "menuitemCompari2FileOpen"), Ui.ChooseFile(Logs.Save(third)));
                     Assert.Equal(14, frame.MdiChildren.OfType<FormLogDataGraph3>().Single().LogData.RecordedCount);
+
+                    // The compare line stays checked when the other log goes (the button is only disabled).
+                    Ui.Click(frame, "menuitemViewGraph");
+                    Ui.Click(frame, "menuitemViewGraph2");
+                    FormLogDataGraph graph = frame.MdiChildren.OfType<FormLogDataGraph>().Single();
+                    FormLogDataGraph2 graph2 = frame.MdiChildren.OfType<FormLogDataGraph2>().Single();
+                    graph.toolitemCompariLine.Checked = true;
+                    Ui.Get<ToolStripButton>(graph2, "toolitemCompariLine").Checked = true;
+                    graph.LogData2 = null;
+                    graph2.LogData2 = null;
+                    MoveCursors(frame, 4, 2, 8);
+                    Assert.False(Ui.Get<Label>(graph, "lblCursor0Compari").Enabled);
+                    Assert.False(Ui.Get<Label>(graph2, "lblCursor0Compari").Enabled);
                 }
             });
         }

@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -128,6 +129,30 @@ namespace LogMaster.Tests
         }
 
         [Fact]
+        public void WheelZoomsOutButNotInPastTheZoomInLimit()
+        {
+            Ui.Run(() =>
+            {
+                using (FormFrame frame = OpenLog(Logs.Make(2000)))
+                {
+                    FormLogDataGraph graph = frame.MdiChildren.OfType<FormLogDataGraph>().Single();
+                    ToolStripButton zoomIn = Ui.Get<ToolStripButton>(graph, "toolitemZoomIn");
+                    for (int i = 0; i < 20 && zoomIn.Enabled; i++) Ui.Click(graph, "toolitemZoomIn");
+                    Assert.False(zoomIn.Enabled);
+                    double limit = Ui.Get<double>(graph, "recordMagnification");
+                    Action<int> wheel = delta => typeof(Control).GetMethod("OnMouseWheel", BindingFlags.Instance | BindingFlags.NonPublic)
+                        .Invoke(graph, new object[] { new MouseEventArgs(MouseButtons.None, 0, 500, 200, delta) });
+
+                    wheel(SystemInformation.MouseWheelScrollDelta);
+                    Assert.Equal(limit, Ui.Get<double>(graph, "recordMagnification"));
+                    wheel(-SystemInformation.MouseWheelScrollDelta);
+                    Assert.Equal(limit / 2, Ui.Get<double>(graph, "recordMagnification"), 9);
+                    Assert.True(zoomIn.Enabled);
+                }
+            });
+        }
+
+        [Fact]
         public void DigitalFilterSmoothsOnlyTheGravityChannels()
         {
             Ui.Run(() =>
@@ -145,6 +170,15 @@ namespace LogMaster.Tests
                     Assert.InRange(Enumerable.Range(15, 30).Max(i => Math.Abs(filtered.GetDisplayValue(i, 6))), 0.0, 0.1);
                     Assert.Equal(0.5, filtered.GetDisplayValue(0, 6), 3);
                     Assert.Equal(noisy.GetDisplayValue(20, 0), filtered.GetDisplayValue(20, 0));
+                }
+
+                // With a 0G set by the initial G setting, the smoothed values keep that zero.
+                noisy.ChannelSettings[6].GravityZero = -0.5;
+                using (FormFrame frame = OpenLog(noisy))
+                {
+                    Ui.Click(frame, "menuitemDigitalFilterGravityXYZ");
+                    LogData filtered = Ui.Get<LogData>(frame, "LogData");
+                    Assert.InRange(Enumerable.Range(15, 30).Max(i => Math.Abs(filtered.GetDisplayValue(i, 6) - 0.5)), 0.0, 0.1);
                 }
             });
         }

@@ -806,7 +806,7 @@ namespace LogMaster
                     {
                         using (GraphicsPath path = new GraphicsPath())
                         {
-                            for (int j = 0; j < LogData2.RecordedCount - 1; j++)
+                            for (int j = 0; j < LogData2.RecordedCount; j++)
                             {
                                 int x = (int)((j - compariStart) * recordMagnification * LogData2.RecordInterval / LogData.RecordInterval);
                                 int y = control.Height - 19 - (int)((LogData2.GetDisplayValue(j, ch) - compariLineSetting.Minimum) * (control.Height - 20) / (compariLineSetting.Maximum - compariLineSetting.Minimum));
@@ -982,14 +982,14 @@ namespace LogMaster
             {
                 Point point = picGraph.PointToClient(PointToScreen(e.Location));
                 Zooming(Math.Pow(2.0,
-                    e.Delta / SystemInformation.MouseWheelScrollDelta),
+                    (double)e.Delta / SystemInformation.MouseWheelScrollDelta),
                     PointToRecordIndex(picGraph, point.X));
             } else {
                 if (e.Delta < 0)
                 {
                     Point point = picGraph.PointToClient(PointToScreen(e.Location));
                     Zooming(Math.Pow(2.0,
-                        e.Delta / SystemInformation.MouseWheelScrollDelta),
+                        (double)e.Delta / SystemInformation.MouseWheelScrollDelta),
                         PointToRecordIndex(picGraph, point.X));
                 }
             }
@@ -1016,7 +1016,7 @@ namespace LogMaster
             else
             {
                 double ViewTime = double.Parse(toolitemViewTime.Text);
-                int disptime = (int)ViewTime / 100;
+                int disptime = (int)ViewTime / LogData.RecordInterval;
                 MouseButtons button = e.Button;
                 switch (button)  //マウスが移動した時にボタンが押されているか？
                 {

@@ -518,7 +518,7 @@ namespace LogMaster {
 					toolLblData0_1.Text = string.Format("{0}",(valueCur - value1).ToString(LogData.GetDisplayValueStringFormat(this.toolitemCmbName.SelectedIndex)));
 				}
 
-				if (toolitemCompariLine.Checked) {
+				if (toolitemCompariLine.Checked && LogData2 != null) {
 
 					lblCompariLine.Enabled = true;
 					lblCursor0Compari.Enabled = true;
@@ -668,7 +668,7 @@ namespace LogMaster {
 
 				using (Pen pen = new Pen(lineSetting.Color, lineSetting.Highlight ? 2 : 1)) {
 					using (GraphicsPath path = new GraphicsPath()) {
-						for (int recPos = 0; recPos < LogData2.RecordedCount- 1;recPos++) {
+						for (int recPos = 0; recPos < LogData2.RecordedCount;recPos++) {
 							int pointX = (int)((recPos - kakuTime) * recordMagnification * LogData2.RecordInterval / LogData.RecordInterval);
 							int pointY = control.Height - 19 -
 							((int)((LogData2.GetDisplayValue(recPos, setingIndex2) - lineSetting.Minimum) * (control.Height - 20) / (lineSetting.Maximum - lineSetting.Minimum)));
@@ -778,10 +778,10 @@ namespace LogMaster {
 		private void FormLogDataGraph_MouseWheel(Object sender, MouseEventArgs e) {
 			if (this.LogData == null) return;
 			if (toolitemZoomIn.Enabled == false){
-				if (e.Delta < 0) return;
+				if (e.Delta > 0) return;
 			}
 			Point controlPoint = picGraph.PointToClient(this.PointToScreen(e.Location));
-			double rate = Math.Pow(2.0, (e.Delta / SystemInformation.MouseWheelScrollDelta));
+			double rate = Math.Pow(2.0, ((double)e.Delta / SystemInformation.MouseWheelScrollDelta));
 			Zooming(rate, PointToRecordIndex(picGraph, controlPoint.X));
 		}
 
@@ -792,7 +792,7 @@ namespace LogMaster {
 			if (this.LogData == null) return;
 
 			double viewTime = double.Parse(toolitemViewTime.Text);
-			int viewTime10 = (int)viewTime / 100;
+			int viewTime10 = (int)viewTime / LogData.RecordInterval;
 			switch (e.Button) {
 				case MouseButtons.Middle:
 					recordPosition = panRecordPosition - (PointToRecordIndex(picGraph, e.X) - PointToRecordIndex(picGraph, panPoint.X));
