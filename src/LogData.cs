@@ -1,4 +1,5 @@
 using System;
+using System.Runtime.Serialization;
 
 namespace LogMaster
 {
@@ -62,14 +63,14 @@ namespace LogMaster
         /// <summary>
         /// ログファイルの読み込みで LogData とその中の型だけを許すバインダー
         /// </summary>
-        internal sealed class FileBinder : System.Runtime.Serialization.SerializationBinder
+        internal sealed class FileBinder : SerializationBinder
         {
             public override Type BindToType(string assemblyName, string typeName)
             {
                 Type type = typeof(LogData).Assembly.GetType(typeName);
                 if (type != typeof(LogData) && (type == null || type.DeclaringType != typeof(LogData)))
                 {
-                    throw new System.Runtime.Serialization.SerializationException(typeName);
+                    throw new SerializationException(typeName);
                 }
                 return type;
             }
