@@ -270,7 +270,7 @@ namespace LogMaster {
 			this.menuitemViewGraph3.Name = "menuitemViewGraph3";
 			this.menuitemViewGraph3.Size = new System.Drawing.Size(127, 22);
 			this.menuitemViewGraph3.Text = "比較グラフ２";
-			this.menuitemViewGraph3.Click += new System.EventHandler(this.toolStripMenuItem3_Click);
+			this.menuitemViewGraph3.Click += new System.EventHandler(this.menuitemViewGraph3_Click);
 			// 
 			// menuitemTransfer
 			// 

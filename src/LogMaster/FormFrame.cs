@@ -1175,22 +1175,22 @@ namespace LogMaster {
 		/// </summary>
 		/// <param name="sender"></param>
 		/// <param name="e"></param>
-		private void toolStripMenuItem3_Click(object sender, EventArgs e) {
+		private void menuitemViewGraph3_Click(object sender, EventArgs e) {
 			foreach (Form form in this.MdiChildren) {
 				if (form is FormLogDataGraph3) {
 					form.Activate();
 					return;
 				}
 			}
-			FormLogDataGraph3 formLogDataGraph2 = new FormLogDataGraph3();
-			formLogDataGraph2.MdiParent = this;
+			FormLogDataGraph3 formLogDataGraph3 = new FormLogDataGraph3();
+			formLogDataGraph3.MdiParent = this;
 			
-			formLogDataGraph2.GraphSetting = this.graphSetting;
-			formLogDataGraph2.GraphCursors = this.graphCursors;
-			formLogDataGraph2.Show();
-			formLogDataGraph2.FileName = CompairFile2Name;
-			formLogDataGraph2.LogData = this.LogData3;
-			formLogDataGraph2.LogData2 = this.LogData;
+			formLogDataGraph3.GraphSetting = this.graphSetting;
+			formLogDataGraph3.GraphCursors = this.graphCursors;
+			formLogDataGraph3.Show();
+			formLogDataGraph3.FileName = CompairFile2Name;
+			formLogDataGraph3.LogData = this.LogData3;
+			formLogDataGraph3.LogData2 = this.LogData;
 		}
 		/// <summary>
 		/// グラフ設定を表示するメニューのクリックイベント

@@ -242,7 +242,7 @@ namespace LogMaster {
 			this.toolitemCompariLine.Size = new System.Drawing.Size(28, 28);
 			this.toolitemCompariLine.Text = "toolStripButton1";
 			this.toolitemCompariLine.ToolTipText = "比較ライン表示";
-			this.toolitemCompariLine.CheckedChanged += new System.EventHandler(this.toolitemCompairLine_CheckedChanged);
+			this.toolitemCompariLine.CheckedChanged += new System.EventHandler(this.toolitemCompariLine_CheckedChanged);
 			// 
 			// toolStripSeparator2
 			// 
@@ -361,7 +361,7 @@ namespace LogMaster {
             "30.0"});
 			this.toolitemCmbViewTimeSet.Name = "toolitemCmbViewTimeSet";
 			this.toolitemCmbViewTimeSet.Size = new System.Drawing.Size(75, 31);
-			this.toolitemCmbViewTimeSet.SelectedIndexChanged += new System.EventHandler(this.toolStripComboBox1_SelectedIndexChanged);
+			this.toolitemCmbViewTimeSet.SelectedIndexChanged += new System.EventHandler(this.toolitemCmbViewTimeSet_SelectedIndexChanged);
 			// 
 			// toolLblViewTimeSetLabel
 			// 

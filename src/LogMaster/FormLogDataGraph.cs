@@ -864,7 +864,7 @@ namespace LogMaster {
 
 		}
 
-		private void toolStripComboBox1_SelectedIndexChanged(object sender, EventArgs e) {
+		private void toolitemCmbViewTimeSet_SelectedIndexChanged(object sender, EventArgs e) {
 
 			double rate = double.Parse(toolitemViewTime.Text) / 1000 / double.Parse(toolitemCmbViewTimeSet.Text);
 			Zooming(rate, GraphCursors.GraphCursor1.Position);
@@ -1007,7 +1007,7 @@ namespace LogMaster {
 
 		}
 
-		private void toolitemCompairLine_CheckedChanged(object sender, EventArgs e) {
+		private void toolitemCompariLine_CheckedChanged(object sender, EventArgs e) {
 			UpdateDisplay();
 		}
 	}

@@ -1034,7 +1034,7 @@ namespace LogMaster
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void toolStripComboBox1_SelectedIndexChanged(object sender, EventArgs e)
+        private void toolitemCmbViewTimeSet_SelectedIndexChanged(object sender, EventArgs e)
         {
             double aaa = (double.Parse(this.toolitemViewTime.Text) / 1000) / double.Parse(this.toolitemCmbViewTimeSet.Text);
             Zooming(aaa, this.GraphCursors.Graph2Cursor1.Position);

@@ -375,7 +375,7 @@ namespace LogMaster
             "30.0"});
             this.toolitemCmbViewTimeSet.Name = "toolitemCmbViewTimeSet";
             this.toolitemCmbViewTimeSet.Size = new System.Drawing.Size(75, 31);
-            this.toolitemCmbViewTimeSet.SelectedIndexChanged += new System.EventHandler(this.toolStripComboBox1_SelectedIndexChanged);
+            this.toolitemCmbViewTimeSet.SelectedIndexChanged += new System.EventHandler(this.toolitemCmbViewTimeSet_SelectedIndexChanged);
             // 
             // toolLblViewTimeSetLabel
             // 

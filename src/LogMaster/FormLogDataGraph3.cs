@@ -1104,7 +1104,7 @@ namespace LogMaster
 
         #endregion
 
-        private void toolStripComboBox1_SelectedIndexChanged(object sender, EventArgs e)
+        private void toolitemCmbViewTimeSet_SelectedIndexChanged(object sender, EventArgs e)
         {
             double rate = double.Parse(toolitemViewTime.Text) / 1000.0 / (double.Parse(toolitemCmbViewTimeSet.Text));
 
