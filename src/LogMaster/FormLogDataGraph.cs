@@ -662,14 +662,14 @@ namespace LogMaster {
 				int setingIndex2 = this.toolitemCmbName.SelectedIndex;
 				GraphSetting.LineSetting lineSetting = this.GraphSetting.CompariLineSettings[0];
 
-				int kakuTime = GraphCursors.Graph2Cursor1.Position
+				int compariStart = GraphCursors.Graph2Cursor1.Position
 					+ recordPosition * LogData.RecordInterval / LogData2.RecordInterval
 					- GraphCursors.GraphCursor1.Position * LogData.RecordInterval / LogData2.RecordInterval;
 
 				using (Pen pen = new Pen(lineSetting.Color, lineSetting.Highlight ? 2 : 1)) {
 					using (GraphicsPath path = new GraphicsPath()) {
 						for (int recPos = 0; recPos < LogData2.RecordedCount;recPos++) {
-							int pointX = (int)((recPos - kakuTime) * recordMagnification * LogData2.RecordInterval / LogData.RecordInterval);
+							int pointX = (int)((recPos - compariStart) * recordMagnification * LogData2.RecordInterval / LogData.RecordInterval);
 							int pointY = control.Height - 19 -
 							((int)((LogData2.GetDisplayValue(recPos, setingIndex2) - lineSetting.Minimum) * (control.Height - 20) / (lineSetting.Maximum - lineSetting.Minimum)));
 								path.AddLine(pointX, pointY, pointX, pointY);

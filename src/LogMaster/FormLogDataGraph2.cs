@@ -351,8 +351,8 @@ namespace LogMaster
                     pnlLeft.Width = DisplaySetting.Default.FormLogDataGraph_pnlLeft_Width;
 
                     //位置を同期する
-                    double aaa = (double.Parse(this.toolitemViewTime.Text) / 1000) / (DisplaySetting.Default.FormLogDataGraph_View_Time / 1000);
-                    Zooming(aaa, this.GraphCursors.Graph2Cursor1.Position);
+                    double rate = (double.Parse(this.toolitemViewTime.Text) / 1000) / (DisplaySetting.Default.FormLogDataGraph_View_Time / 1000);
+                    Zooming(rate, this.GraphCursors.Graph2Cursor1.Position);
                 }
             }
             #endregion
@@ -736,9 +736,9 @@ namespace LogMaster
             for (int index = 0; index < GraphSetting.LineSettings.Length; index++)
             {
                 // データindex取得
-                int vertex = GraphSetting.PaintChannels[index];
+                int channel = GraphSetting.PaintChannels[index];
                 // 線設定取得
-                GraphSetting.LineSetting line = GraphSetting.LineSettings[vertex];
+                GraphSetting.LineSetting line = GraphSetting.LineSettings[channel];
                 // 線の非表示
                 if (!line.Visible)
                     continue;
@@ -754,7 +754,7 @@ namespace LogMaster
                         // 表示開始レコードからの差
                         int x = (int)((index2 - recordPosition) * recordMagnification);
 
-                        int y = control.Height - 19 - (int)((LogData.GetDisplayValue(index2, vertex) - line.Minimum) * (control.Height - 20) / (line.Maximum - line.Minimum));
+                        int y = control.Height - 19 - (int)((LogData.GetDisplayValue(index2, channel) - line.Minimum) * (control.Height - 20) / (line.Maximum - line.Minimum));
 
                         newdata.AddLine(x, y, x, y);
                     }
@@ -768,19 +768,19 @@ namespace LogMaster
                 if (LogData2 != null)
                 {
                     // データindex取得
-                    int vertex = toolitemCmbName.SelectedIndex;
+                    int channel = toolitemCmbName.SelectedIndex;
                     // 線設定取得
                     GraphSetting.LineSetting line = GraphSetting.CompariLineSettings[1];
 
-                    int toujituNailCursolPosition = this.GraphCursors.GraphCursor1.Position + (((recordPosition *this.LogData.RecordInterval) / LogData2.RecordInterval) - (this.GraphCursors.Graph2Cursor1.Position * this.LogData.RecordInterval) / LogData2.RecordInterval);
+                    int compariStart = this.GraphCursors.GraphCursor1.Position + (((recordPosition *this.LogData.RecordInterval) / LogData2.RecordInterval) - (this.GraphCursors.Graph2Cursor1.Position * this.LogData.RecordInterval) / LogData2.RecordInterval);
                     using (Pen p = new Pen(line.Color, line.Highlight ? 2 : 1))
                     using (GraphicsPath g2 = new System.Drawing.Drawing2D.GraphicsPath())
                     {
                         for (int index2 = 0; index2 < LogData2.RecordedCount; index2++)
                         {
                             // 表示開始レコードからの差
-                                int compariX=((int)((index2 - toujituNailCursolPosition)* recordMagnification * LogData2.RecordInterval / this.LogData.RecordInterval));
-                                int compariY = control.Height - 19 - (int)((LogData2.GetDisplayValue(index2, vertex) - line.Minimum) * (control.Height - 20) / (line.Maximum - line.Minimum));
+                                int compariX=((int)((index2 - compariStart)* recordMagnification * LogData2.RecordInterval / this.LogData.RecordInterval));
+                                int compariY = control.Height - 19 - (int)((LogData2.GetDisplayValue(index2, channel) - line.Minimum) * (control.Height - 20) / (line.Maximum - line.Minimum));
 
                             g2.AddLine(compariX, compariY, compariX, compariY);
                         }
@@ -1036,8 +1036,8 @@ namespace LogMaster
         /// <param name="e"></param>
         private void toolitemCmbViewTimeSet_SelectedIndexChanged(object sender, EventArgs e)
         {
-            double aaa = (double.Parse(this.toolitemViewTime.Text) / 1000) / double.Parse(this.toolitemCmbViewTimeSet.Text);
-            Zooming(aaa, this.GraphCursors.Graph2Cursor1.Position);
+            double rate = (double.Parse(this.toolitemViewTime.Text) / 1000) / double.Parse(this.toolitemCmbViewTimeSet.Text);
+            Zooming(rate, this.GraphCursors.Graph2Cursor1.Position);
         }
 
         /// <summary>
@@ -1137,19 +1137,19 @@ namespace LogMaster
             }
             if (this.LogData == null)
                 return;
-            int vertex = toolitemCmbName.SelectedIndex;
-            GraphSetting.LineSetting line = this.GraphSetting.LineSettings[vertex];
+            int channel = toolitemCmbName.SelectedIndex;
+            GraphSetting.LineSetting line = this.GraphSetting.LineSettings[channel];
             double maximumValue = line.Maximum;
             double minimumValue = line.Minimum;
             int height = picGraph.Height;
 
             int currentY = 10000-cursolCurrentPositionY * 10000 / (height - 18);
-            double flame = (((maximumValue - minimumValue) * currentY) / 10000) + minimumValue;
-            lblCursorCurrentY.Text = flame.ToString();
+            double valueCur = (((maximumValue - minimumValue) * currentY) / 10000) + minimumValue;
+            lblCursorCurrentY.Text = valueCur.ToString();
 
             int current1Y = 10000 - cursol1PositionY * 10000 / (height - 18);
-            double flame1 = (((maximumValue - minimumValue) * current1Y) / 10000) + minimumValue;
-            lblCursor1Y.Text = flame1.ToString();
+            double value1 = (((maximumValue - minimumValue) * current1Y) / 10000) + minimumValue;
+            lblCursor1Y.Text = value1.ToString();
 
             lblCursorYDiff.Text = string.Format("{0}",double.Parse(this.lblCursorCurrentY.Text) - double.Parse(this.lblCursor1Y.Text));
             lblCursorYName.Text = this.toolitemCmbName.Text.ToString();

@@ -626,9 +626,9 @@ namespace LogMaster
                     else
                     {
                         double GraphCursorCurrentItem = double.Parse(LogData.GetDisplayValueString(GraphCursors.Graph3CursorCurrent.Position, toolitemCmbName.SelectedIndex));
-                        double GraphCursosr1Item = double.Parse(LogData.GetDisplayValueString(GraphCursors.Graph3Cursor1.Position, toolitemCmbName.SelectedIndex));
+                        double GraphCursor1Item = double.Parse(LogData.GetDisplayValueString(GraphCursors.Graph3Cursor1.Position, toolitemCmbName.SelectedIndex));
 
-                        toolLblData0_1.Text = string.Format("{0}", (GraphCursorCurrentItem - GraphCursosr1Item).ToString(LogData.GetDisplayValueStringFormat(toolitemCmbName.SelectedIndex)));
+                        toolLblData0_1.Text = string.Format("{0}", (GraphCursorCurrentItem - GraphCursor1Item).ToString(LogData.GetDisplayValueStringFormat(toolitemCmbName.SelectedIndex)));
                     }
                 } 
 
@@ -1244,13 +1244,13 @@ namespace LogMaster
 
             int pictureBoxHeight = picGraph.Height;
 
-            int arpGosaGraphMaxY = 10000 - cursolCurrentPositionY * 10000 / (pictureBoxHeight - 18);
-            double amValue = (maximum - minimum) * arpGosaGraphMaxY / 10000.0 + minimum;
-            lblCursorCurrentY.Text = amValue.ToString();
+            int ratio = 10000 - cursolCurrentPositionY * 10000 / (pictureBoxHeight - 18);
+            double value = (maximum - minimum) * ratio / 10000.0 + minimum;
+            lblCursorCurrentY.Text = value.ToString();
 
-            arpGosaGraphMaxY = 10000 - cursol1PositionY * 10000 / (pictureBoxHeight - 18);
-            amValue = (maximum - minimum) * arpGosaGraphMaxY / 10000.0 + minimum;
-            lblCursor1Y.Text = amValue.ToString();
+            ratio = 10000 - cursol1PositionY * 10000 / (pictureBoxHeight - 18);
+            value = (maximum - minimum) * ratio / 10000.0 + minimum;
+            lblCursor1Y.Text = value.ToString();
 
             lblCursorYDiff.Text = string.Format("{0}", double.Parse(lblCursorCurrentY.Text) - double.Parse(lblCursor1Y.Text));
 
