@@ -739,20 +739,20 @@ namespace LogMaster {
 			if (LogData == null) {
 				return;
 			}
-			int x1f = graphCursors.GraphCursor1.Position;
-			int x2f = graphCursors.GraphCursor2.Position;
-			int dtf = x2f - x1f;
+			int start = graphCursors.GraphCursor1.Position;
+			int end = graphCursors.GraphCursor2.Position;
+			int count = end - start;
 			
 			//カーソル配置
-			if ( x1f >= x2f) {
+			if ( start >= end) {
 				MessageBox.Show(this, Messages.E0012_4, "カーソル配置エラー", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 				return;
 			}
-			if ( x2f >= this.LogData.RecordedCount) {
+			if ( end >= this.LogData.RecordedCount) {
 				MessageBox.Show(this, Messages.E0012_4, "カーソル配置エラー", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 				return;
 			}
-			if ( x1f <= 0) {
+			if ( start <= 0) {
 				MessageBox.Show(this, Messages.E0012_4, "カーソル配置エラー", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 				return;
 			}
@@ -786,7 +786,7 @@ namespace LogMaster {
 			}
 
 			//抽出保存
-			ushort[,] chs = new ushort[x2f, 8];
+			ushort[,] chs = new ushort[end, 8];
 			
 			for (int chSel = 0; chSel < this.graphSetting.LineSettings.Length; chSel++) {
 				int channel = this.graphSetting.PaintChannels[chSel];
@@ -794,17 +794,12 @@ namespace LogMaster {
 				if (!config.Visible) {
 					continue;
 				}
-				for (int chPaint=-1; chPaint < channel; chPaint = channel) {
-					int y2s=-1;
-					chPaint = channel;
-					for (int i = x1f; i < x2f; i++) {
-						y2s += 1;
-						chs[y2s, chPaint] = this.LogData.Channels[i, chPaint];
-					}
+				for (int i = start; i < end; i++) {
+					chs[i - start, channel] = this.LogData.Channels[i, channel];
 				}
 			}
 			this.LogData.Channels = chs;
-			this.LogData.RecordedCount = dtf;
+			this.LogData.RecordedCount = count;
 
 			IFormatter formatter = new BinaryFormatter();
 			using (Stream fileStream = new FileStream(filename, FileMode.Create, FileAccess.Write, FileShare.None)) {
@@ -1687,7 +1682,7 @@ namespace LogMaster {
 			LogData ChkLog = (LogData)this.LogData.Clone();
 			
 			//フィルター係数
-			double[] Filtaa = new double[] {0.001697652726313551, 0.001203468256554929, -0.0009062205098473442, -0.004234500608097007,
+			double[] DFilter = new double[] {0.001697652726313551, 0.001203468256554929, -0.0009062205098473442, -0.004234500608097007,
 											-0.005435971292154575, 3.625180074677876E-18D, 0.01138379345388831, 0.0186147931704898,
 											0.008263673416266128, -0.02127139910497269, -0.04901972247230377, -0.03965539443147849,
 											0.02990724854588104, 0.1453456837490316, 0.2549295086896969, 0.3, 0.2549295086896969,
@@ -1695,7 +1690,6 @@ namespace LogMaster {
 											-0.02127139910497269, 0.008263673416266128, 0.0186147931704898, 0.01138379345388831,
 											3.625180074677876E-18, -0.005435971292154575, -0.004234500608097007, -0.0009062205098473442,
 											0.001203468256554929, 0.001697652726313551};
-			double[] DFilter = Filtaa;
 				//重力X Y Zの処理
 			for (int compt = 0; compt < ChkLog.ChannelSettings.Length; compt++)
 			{

@@ -592,28 +592,26 @@ namespace LogMaster
         private void cmbRecordInterval_SelectedIndexChanged(object sender, EventArgs e)
         {
             //見込みを変更
-            String mode = logData.EepromMode.ToString();
             int eepromCount = 2;
-            if (mode == "AT24C1024") eepromCount = 1;
-            double miZangesu = int.Parse(cmbRecordInterval.Text) * 8.16 * eepromCount;
-            int zangesu = (int)miZangesu;
+            if (logData.EepromMode == LogData.EepromType.AT24C1024) eepromCount = 1;
+            int totalSeconds = (int)(int.Parse(cmbRecordInterval.Text) * 8.16 * eepromCount);
 
             //・秒
-            int seconds = zangesu;
+            int seconds = totalSeconds;
 
             //・分
-            int march = zangesu / 60;
+            int minutes = totalSeconds / 60;
 
             //・秒
             seconds = seconds % 60;
 
             //・時間
-            int hours = march / 60;
+            int hours = minutes / 60;
 
             //・分
-            march = march % 60;
+            minutes = minutes % 60;
 
-            txtCanRecordTime.Text = String.Format("{0}時間{1:d2}分{2:d2}秒", hours, march, seconds);
+            txtCanRecordTime.Text = String.Format("{0}時間{1:d2}分{2:d2}秒", hours, minutes, seconds);
         }
 
         private void radioButton1_CheckedChanged(object sender, EventArgs e)
