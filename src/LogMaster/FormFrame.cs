@@ -926,10 +926,10 @@ namespace LogMaster {
 									}
 								}
 							} finally {
-								if (writer != null)   ((IDisposable)writer).Dispose();
+								if (writer != null)   writer.Dispose();
 							}
 						} finally {
-							if (stream != null)   ((IDisposable)stream).Dispose();
+							if (stream != null)   stream.Dispose();
 						}
 						break;
 
@@ -976,10 +976,10 @@ namespace LogMaster {
 									}
 								}
 							} finally {
-								if (writer != null)   ((IDisposable)writer).Dispose();
+								if (writer != null)   writer.Dispose();
 							}
 						} finally {
-							if (stream != null)   ((IDisposable)stream).Dispose();
+							if (stream != null)   stream.Dispose();
 						}
 						break;
 					case 3://LF5
@@ -1028,10 +1028,10 @@ namespace LogMaster {
 									}
 								}
 							} finally {
-								if (writer != null)   ((IDisposable)writer).Dispose();
+								if (writer != null)   writer.Dispose();
 							}
 						} finally {
-							if (stream != null)   ((IDisposable)stream).Dispose();
+							if (stream != null)   stream.Dispose();
 						}
 						break;
 					case 4://LR5
@@ -1077,10 +1077,10 @@ namespace LogMaster {
 									}
 								}
 							} finally {
-								if (writer != null)   ((IDisposable)writer).Dispose();
+								if (writer != null)   writer.Dispose();
 							}
 						} finally {
-							if (stream != null)   ((IDisposable)stream).Dispose();
+							if (stream != null)   stream.Dispose();
 						}
 						break;
 				}
@@ -1539,12 +1539,12 @@ namespace LogMaster {
 		/// <param name="e"></param>
 		private void toolitemPlay_Click(object sender, EventArgs e) {
 			if (graphCursors.GraphCursorCurrent.Position >= graphCursors.GraphCursor1.Position + 1) {
-				if (MessageBox.Show(this, LogMaster.Messages.W0007_0, "カーソル配置エラー", MessageBoxButtons.OK, MessageBoxIcon.Hand) != DialogResult.Abort) {
+				if (MessageBox.Show(this, Messages.W0007_0, "カーソル配置エラー", MessageBoxButtons.OK, MessageBoxIcon.Hand) != DialogResult.Abort) {
 					return;
 				}
 			}
 			if (graphCursors.GraphCursor2.Position + 1 <= graphCursors.GraphCursor1.Position) {
-				if (System.Windows.Forms.MessageBox.Show(this, LogMaster.Messages.W0008_0, "カーソル配置エラー", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand) !=	System.Windows.Forms.DialogResult.Abort) {
+				if (MessageBox.Show(this, Messages.W0008_0, "カーソル配置エラー", MessageBoxButtons.OK, MessageBoxIcon.Hand) != DialogResult.Abort) {
 					return;
 				}
 			}

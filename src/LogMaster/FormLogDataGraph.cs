@@ -1001,7 +1001,7 @@ namespace LogMaster {
 			DisplaySetting.Default.FormLogDataGraph_Size = this.Size;
 			DisplaySetting.Default.FormLogDataGraph_pnlLeft_Width = pnlLeft.Width;
 			int viewTime = (int)Math.Round((double)picGraph.Width / recordMagnification) * LogData.RecordInterval;
-			DisplaySetting.Default.FormLogDataGraph_View_Time = (int)Math.Round((double)picGraph.Width / recordMagnification) * LogData.RecordInterval;
+			DisplaySetting.Default.FormLogDataGraph_View_Time = viewTime;
 			this.GraphCursors.NotifyPropertyChanged(null);
 			DisplaySetting.Default.FormLogDataGraph_Changed = false;
 

@@ -86,10 +86,10 @@ namespace LogMaster
 
                     toolitemCmbName.SelectedIndex = 0;
 
-                    toolitemRecordedTime.Text = (logData.RecordedCount * (int)logData.RecordInterval).ToString("n0");
+                    toolitemRecordedTime.Text = (logData.RecordedCount * logData.RecordInterval).ToString("n0");
                     toolitemViewTime.Text = ((int)Math.Round((picGraph.Width / recordMagnification)) * LogData.RecordInterval).ToString("n0");
 
-                    if (logData.RecordedCount * (int)logData.RecordInterval > 5000)
+                    if (logData.RecordedCount * logData.RecordInterval > 5000)
                     {
                         double rate = double.Parse(toolitemViewTime.Text) / 1000.0 / recordMagnification / logData.RecordedCount;
                         ZoomingMinimamRate = rate;
