@@ -1,6 +1,4 @@
 using System;
-using System.IO.Ports;
-using System.Management;
 
 namespace LogMaster
 {
