@@ -135,9 +135,9 @@ namespace LogMaster
             this.lblVersion = new System.Windows.Forms.Label();
             this.txtSerialNumber = new System.Windows.Forms.TextBox();
             this.txtVersion = new System.Windows.Forms.TextBox();
-            this.groupBox1 = new System.Windows.Forms.GroupBox();
-            this.radioButton2 = new System.Windows.Forms.RadioButton();
-            this.radioButton1 = new System.Windows.Forms.RadioButton();
+            this.grpChannel678 = new System.Windows.Forms.GroupBox();
+            this.chkStandard = new System.Windows.Forms.RadioButton();
+            this.chkGravityXYZ = new System.Windows.Forms.RadioButton();
             this.grpChannel5.SuspendLayout();
             this.grpChannel6.SuspendLayout();
             this.grpChannel7.SuspendLayout();
@@ -147,7 +147,7 @@ namespace LogMaster
             ((System.ComponentModel.ISupportInitialize)(this.epWarning)).BeginInit();
             this.grpChannel3.SuspendLayout();
             this.grpChannel4.SuspendLayout();
-            this.groupBox1.SuspendLayout();
+            this.grpChannel678.SuspendLayout();
             this.SuspendLayout();
             // 
             // cmbRecordInterval
@@ -1500,41 +1500,41 @@ namespace LogMaster
             this.txtVersion.Size = new System.Drawing.Size(100, 19);
             this.txtVersion.TabIndex = 3;
             // 
-            // groupBox1
+            // grpChannel678
             // 
-            this.groupBox1.Controls.Add(this.radioButton2);
-            this.groupBox1.Controls.Add(this.radioButton1);
-            this.groupBox1.Enabled = false;
-            this.groupBox1.Location = new System.Drawing.Point(436, 446);
-            this.groupBox1.Name = "groupBox1";
-            this.groupBox1.Size = new System.Drawing.Size(312, 42);
-            this.groupBox1.TabIndex = 8;
-            this.groupBox1.TabStop = false;
-            this.groupBox1.Text = "ﾁｬﾝﾈﾙ6,7,8共通設定";
+            this.grpChannel678.Controls.Add(this.chkStandard);
+            this.grpChannel678.Controls.Add(this.chkGravityXYZ);
+            this.grpChannel678.Enabled = false;
+            this.grpChannel678.Location = new System.Drawing.Point(436, 446);
+            this.grpChannel678.Name = "grpChannel678";
+            this.grpChannel678.Size = new System.Drawing.Size(312, 42);
+            this.grpChannel678.TabIndex = 8;
+            this.grpChannel678.TabStop = false;
+            this.grpChannel678.Text = "ﾁｬﾝﾈﾙ6,7,8共通設定";
             // 
-            // radioButton2
+            // chkStandard
             // 
-            this.radioButton2.AutoSize = true;
-            this.radioButton2.Checked = true;
-            this.radioButton2.Location = new System.Drawing.Point(112, 18);
-            this.radioButton2.Name = "radioButton2";
-            this.radioButton2.Size = new System.Drawing.Size(47, 16);
-            this.radioButton2.TabIndex = 1;
-            this.radioButton2.TabStop = true;
-            this.radioButton2.Text = "標準";
-            this.radioButton2.UseVisualStyleBackColor = true;
-            this.radioButton2.CheckedChanged += new System.EventHandler(this.radioButton2_CheckedChanged);
+            this.chkStandard.AutoSize = true;
+            this.chkStandard.Checked = true;
+            this.chkStandard.Location = new System.Drawing.Point(112, 18);
+            this.chkStandard.Name = "chkStandard";
+            this.chkStandard.Size = new System.Drawing.Size(47, 16);
+            this.chkStandard.TabIndex = 1;
+            this.chkStandard.TabStop = true;
+            this.chkStandard.Text = "標準";
+            this.chkStandard.UseVisualStyleBackColor = true;
+            this.chkStandard.CheckedChanged += new System.EventHandler(this.chkStandard_CheckedChanged);
             // 
-            // radioButton1
+            // chkGravityXYZ
             // 
-            this.radioButton1.AutoSize = true;
-            this.radioButton1.Location = new System.Drawing.Point(6, 19);
-            this.radioButton1.Name = "radioButton1";
-            this.radioButton1.Size = new System.Drawing.Size(88, 16);
-            this.radioButton1.TabIndex = 0;
-            this.radioButton1.Text = "X_Y_Z G採取";
-            this.radioButton1.UseVisualStyleBackColor = true;
-            this.radioButton1.CheckedChanged += new System.EventHandler(this.radioButton1_CheckedChanged);
+            this.chkGravityXYZ.AutoSize = true;
+            this.chkGravityXYZ.Location = new System.Drawing.Point(6, 19);
+            this.chkGravityXYZ.Name = "chkGravityXYZ";
+            this.chkGravityXYZ.Size = new System.Drawing.Size(88, 16);
+            this.chkGravityXYZ.TabIndex = 0;
+            this.chkGravityXYZ.Text = "X_Y_Z G採取";
+            this.chkGravityXYZ.UseVisualStyleBackColor = true;
+            this.chkGravityXYZ.CheckedChanged += new System.EventHandler(this.chkGravityXYZ_CheckedChanged);
             // 
             // FormSettingPortableLogger
             // 
@@ -1543,7 +1543,7 @@ namespace LogMaster
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.CancelButton = this.btnClose;
             this.ClientSize = new System.Drawing.Size(846, 539);
-            this.Controls.Add(this.groupBox1);
+            this.Controls.Add(this.grpChannel678);
             this.Controls.Add(this.lblSerialNumber);
             this.Controls.Add(this.lblVersion);
             this.Controls.Add(this.txtSerialNumber);
@@ -1595,8 +1595,8 @@ namespace LogMaster
             this.grpChannel3.PerformLayout();
             this.grpChannel4.ResumeLayout(false);
             this.grpChannel4.PerformLayout();
-            this.groupBox1.ResumeLayout(false);
-            this.groupBox1.PerformLayout();
+            this.grpChannel678.ResumeLayout(false);
+            this.grpChannel678.PerformLayout();
             this.ResumeLayout(false);
             this.PerformLayout();
 
@@ -1720,8 +1720,8 @@ namespace LogMaster
         private System.Windows.Forms.RadioButton chkCh6GRAVITY_X;
         private System.Windows.Forms.RadioButton chkCh7GRAVITY_Y;
         private System.Windows.Forms.RadioButton chkCh8GRAVITY_Z;
-        private System.Windows.Forms.GroupBox groupBox1;
-        private System.Windows.Forms.RadioButton radioButton1;
-        private System.Windows.Forms.RadioButton radioButton2;
+        private System.Windows.Forms.GroupBox grpChannel678;
+        private System.Windows.Forms.RadioButton chkGravityXYZ;
+        private System.Windows.Forms.RadioButton chkStandard;
     }
 }

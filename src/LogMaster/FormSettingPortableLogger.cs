@@ -237,7 +237,7 @@ namespace LogMaster
 
             if (chkCh6GRAVITY_X.Checked)
             {
-                radioButton1.Checked = true;
+                chkGravityXYZ.Checked = true;
             }
         }
 
@@ -614,9 +614,9 @@ namespace LogMaster
             txtCanRecordTime.Text = String.Format("{0}時間{1:d2}分{2:d2}秒", hours, minutes, seconds);
         }
 
-        private void radioButton1_CheckedChanged(object sender, EventArgs e)
+        private void chkGravityXYZ_CheckedChanged(object sender, EventArgs e)
         {
-            if (radioButton1.Checked)
+            if (chkGravityXYZ.Checked)
             {
                 chkCh6GRAVITY_X.Checked = true;
                 chkCh7GRAVITY_Y.Checked = true;
@@ -637,7 +637,7 @@ namespace LogMaster
 
         }
 
-        private void radioButton2_CheckedChanged(object sender, EventArgs e)
+        private void chkStandard_CheckedChanged(object sender, EventArgs e)
         {
 
         }
